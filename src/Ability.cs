@@ -1,0 +1,5 @@
+using UnityEngine;
+
+namespace GalraVik.CloudMeadow.Combat {
+  public class Ability : ScriptableObject { }
+}

@@ -1,0 +1,3 @@
+namespace GalraVik.CloudMeadow.Inventory {
+  public class InventoryEntry { }
+}

@@ -1,0 +1,3 @@
+namespace GalraVik.CloudMeadow.Utilities {
+  public class ItemChance { }
+}
